@@ -1,0 +1,10 @@
+namespace Microsoft.Office.Interop.Excel {
+
+    public enum XlPasteType {
+        xlPasteAll = -4104
+    }
+
+    public enum XlPasteSpecialOperation {
+        xlPasteSpecialOperationNone = -4142
+    }
+}
